@@ -213,7 +213,7 @@ namespace WindowsFormsApplication1
                 }
                 else
                 {
-                    label1.Text = "Param.ini ist noch vorhanden! Bitte kontrollieren!";
+                    label1.Text = "Param.ini ist noch nicht vorhanden! Bitte kontrollieren!";
                     //Controls deaktivieren
                     txtComputername.Enabled = false;
                     txtPfad.Enabled = false;
@@ -488,7 +488,8 @@ namespace WindowsFormsApplication1
         {
             System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo();
             start.FileName = "notepad";
-            start.Arguments = paramFile;
+            // In quotes: Mono splits the arguments as a shell does and would drop the backslash before param.ini.
+            start.Arguments = "\"" + paramFile + "\"";
             // This starts Notepad on whatever paramFile holds. The file may not exist, because
             // this button stays enabled even when Form1_Load found no INI file.
             System.Diagnostics.Process.Start(start);
