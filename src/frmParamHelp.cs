@@ -403,10 +403,10 @@ namespace WindowsFormsApplication1
         {
             //Pfad auswählen
             folderBrowserDialog1.SelectedPath = Application.StartupPath;
-            // The dialog result is ignored. On Cancel the text box gets the last SelectedPath,
-            // which is the program folder set above unless the user moved the selection.
-            folderBrowserDialog1.ShowDialog();
-            txtPfad.Text = folderBrowserDialog1.SelectedPath;
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            {
+                txtPfad.Text = folderBrowserDialog1.SelectedPath;
+            }
         }
 
         private void chkArtikel_CheckedChanged(object sender, EventArgs e)
@@ -429,8 +429,10 @@ namespace WindowsFormsApplication1
         {
             //Pfad auswählen
             folderBrowserDialog1.SelectedPath = Application.StartupPath;
-            folderBrowserDialog1.ShowDialog();
-            txtArPfad.Text = folderBrowserDialog1.SelectedPath;
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            {
+                txtArPfad.Text = folderBrowserDialog1.SelectedPath;
+            }
         }
 
         private void btnGetArUncPfad_Click(object sender, EventArgs e)
@@ -465,8 +467,10 @@ namespace WindowsFormsApplication1
         {
             //Pfad auswählen
             folderBrowserDialog1.SelectedPath = Application.StartupPath;
-            folderBrowserDialog1.ShowDialog();
-            txtLiefPfad.Text = folderBrowserDialog1.SelectedPath;
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            {
+                txtLiefPfad.Text = folderBrowserDialog1.SelectedPath;
+            }
         }
 
         private void btnGetLiefuncPfad_Click(object sender, EventArgs e)

@@ -74,19 +74,34 @@ namespace ParamHelp.Tests
         }
 
         [Fact]
-        public void PathButton_PutsFolderOfDialogIntoTxtPfad()
+        public void PathButtons_PutFolderOfDialogIntoPathBoxOnlyOnOK()
         {
             Open("[SQL]\n");
-            var timer = new System.Windows.Forms.Timer { Interval = 500 };
-            timer.Tick += (s, e) =>
+            // Clicks the path button, then the dialog's button answer from a timer.
+            void Pick(string button, string answer)
             {
-                timer.Stop();
-                Form dialog = Application.OpenForms.Cast<Form>().Single(f => f != form);
-                dialog.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
-            };
-            timer.Start();
-            Get<Button>("button1").PerformClick();
+                var timer = new System.Windows.Forms.Timer { Interval = 500 };
+                timer.Tick += (s, e) =>
+                {
+                    timer.Stop();
+                    Form dialog = Application.OpenForms.Cast<Form>().Single(f => f != form);
+                    dialog.Controls.OfType<Button>().Single(b => b.Text == answer).PerformClick();
+                };
+                timer.Start();
+                Get<Button>(button).PerformClick();
+            }
+            Pick("button1", "OK");
             Assert.Equal(Application.StartupPath, Get<TextBox>("txtPfad").Text);
+
+            // Cancel keeps the path that was typed, in each row.
+            Get<CheckBox>("chkArtikel").Checked = true;
+            Get<CheckBox>("chkLieferanten").Checked = true;
+            foreach (var row in new[] { new[] { "button1", "txtPfad" }, new[] { "btnGetArPfad", "txtArPfad" }, new[] { "btnGetLiefPfad", "txtLiefPfad" } })
+            {
+                Get<TextBox>(row[1]).Text = @"C:\kasse\psql";
+                Pick(row[0], "Cancel");
+                Assert.Equal(@"C:\kasse\psql", Get<TextBox>(row[1]).Text);
+            }
         }
 
         [Fact]
