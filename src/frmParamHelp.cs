@@ -115,38 +115,38 @@ namespace WindowsFormsApplication1
         /// </summary>
         public static string ConvertToUNC(string sPath)
         {
-            string _uncResult;
+            string shareRoot;
             // A blank input returns early. Without this check, Substring(0, 2) below would throw
             // on a path shorter than two characters.
             if (sPath.Trim().Length == 0) return "";
-            System.IO.DirectoryInfo _uncDiInfo = new System.IO.DirectoryInfo(sPath);
-            System.IO.FileInfo _uncFiInfo = new System.IO.FileInfo(sPath);
+            System.IO.DirectoryInfo dirInfo = new System.IO.DirectoryInfo(sPath);
+            System.IO.FileInfo fileInfo = new System.IO.FileInfo(sPath);
 
 				
             try
             {
 								
-                if (_uncDiInfo.Exists || _uncFiInfo.Exists)
+                if (dirInfo.Exists || fileInfo.Exists)
                 {
                     // The security object is never used. Constructing it reads the access list, so
                     // a path without read rights throws here and ends in the empty result.
                     System.Security.AccessControl.DirectorySecurity _uncSecInfo = new System.Security.AccessControl.DirectorySecurity(sPath, System.Security.AccessControl.AccessControlSections.Access);
-                    StringBuilder _uncName = new StringBuilder(500);
-                    int _uncLength = _uncName.Capacity;
+                    StringBuilder remoteName = new StringBuilder(500);
+                    int remoteSize = remoteName.Capacity;
                     // Only the first two characters are taken as the drive name, so this only fits
                     // paths like "X:\...". For a path that is already UNC, "\\" is passed and the
                     // lookup gives nothing back.
-                    string _uncDrive = sPath.Substring(0, 2);
+                    string drive = sPath.Substring(0, 2);
  
                     // The return code is ignored. An empty StringBuilder afterwards is the only
                     // sign that the drive is local or not connected.
-                    WNetGetConnection(_uncDrive, _uncName, ref _uncLength);
-                    _uncResult = _uncName.ToString();
-                    if (_uncResult.Length > 0)
+                    WNetGetConnection(drive, remoteName, ref remoteSize);
+                    shareRoot = remoteName.ToString();
+                    if (shareRoot.Length > 0)
                     {
 						   // The mapped root replaces the drive letter. For example "\\srv\share"
 						   // + "\kasse\psql" for the path "X:\kasse\psql".
-						   string tmpPath=_uncResult + sPath.Substring(2);
+						   string tmpPath=shareRoot + sPath.Substring(2);
 						   return tmpPath.Trim();
 						   
                     }
