@@ -98,8 +98,7 @@ namespace WindowsFormsApplication1
 
                 case ERROR_NOT_CONNECTED:
                     // This means that the drive isn't redirected, so report it and return an empty string
-                    string msg = "Share not connected";
-                    Console.WriteLine(msg);
+                    Console.WriteLine("Share not connected");
                     return string.Empty;
 
                 default:
@@ -130,7 +129,7 @@ namespace WindowsFormsApplication1
                 {
                     // The security object is never used. Constructing it reads the access list, so
                     // a path without read rights throws here and ends in the empty result.
-                    System.Security.AccessControl.DirectorySecurity _uncSecInfo = new System.Security.AccessControl.DirectorySecurity(sPath, System.Security.AccessControl.AccessControlSections.Access);
+                    new System.Security.AccessControl.DirectorySecurity(sPath, System.Security.AccessControl.AccessControlSections.Access);
                     StringBuilder remoteName = new StringBuilder(500);
                     int remoteSize = remoteName.Capacity;
                     // Only the first two characters are taken as the drive name, so this only fits
@@ -146,8 +145,7 @@ namespace WindowsFormsApplication1
                     {
 						   // The mapped root replaces the drive letter. For example "\\srv\share"
 						   // + "\kasse\psql" for the path "X:\kasse\psql".
-						   string tmpPath=shareRoot + sPath.Substring(2);
-						   return tmpPath.Trim();
+						   return (shareRoot + sPath.Substring(2)).Trim();
 						   
                     }
                     else
